@@ -1,0 +1,7 @@
+namespace App.Catalog
+{
+    /// <summary>
+    /// The pane's DataContext; its view binds nothing yet.
+    /// </summary>
+    public class PaneViewModel { }
+}
