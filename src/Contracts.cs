@@ -9,7 +9,8 @@ public interface IValueGroup { }
 public interface IValueRecord { }
 
 /// <summary>
-/// Base of the value records and the risk profiles; the profiles override Label.
+/// Base of the value records and the risk profiles. A class despite its I-prefixed name: it stands
+/// first in the profiles' base lists, and their `override string Label` overrides its virtual Label.
 /// </summary>
 public abstract class IDoubleSet
 {
