@@ -17,17 +17,17 @@ namespace Measurements {
         #endregion
 
         /// <summary>
-        /// The first ten arguments pass through to RecordBase unchanged. The arguments k through m
-        /// fill Amount1 through Amount3, and n through p fill Detail1 through Detail3. The Order
+        /// The first ten arguments pass through to RecordBase unchanged. The arguments amount1 through
+        /// amount3 fill Amount1 through Amount3, and detail1 through detail3 fill Detail1 through Detail3. The Order
         /// attribute on the Detail properties is a hint only and does not affect CompareTo here.
         /// </summary>
-        public ExtendedRecord(System.IComparable a, System.IComparable b, System.IComparable c, System.IComparable d, int e, double f, SpanKind g, double h, SpanInfo i, ReferenceInfo j, double k, double l, double m, double n, double o, double p) : base(a, b, c, d, e, f, g, h, i, j) {
-            this.Amount1 = k;
-            this.Amount2 = l;
-            this.Amount3 = m;
-            this.Detail1 = n;
-            this.Detail2 = o;
-            this.Detail3 = p;
+        public ExtendedRecord(System.IComparable primaryKey, System.IComparable secondaryKey, System.IComparable tertiaryKey, System.IComparable quaternaryKey, int rank, double weight, SpanKind category, double score, SpanInfo kind, ReferenceInfo status, double amount1, double amount2, double amount3, double detail1, double detail2, double detail3) : base(primaryKey, secondaryKey, tertiaryKey, quaternaryKey, rank, weight, category, score, kind, status) {
+            this.Amount1 = amount1;
+            this.Amount2 = amount2;
+            this.Amount3 = amount3;
+            this.Detail1 = detail1;
+            this.Detail2 = detail2;
+            this.Detail3 = detail3;
         }
     }
 }

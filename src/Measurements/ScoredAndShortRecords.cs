@@ -19,13 +19,13 @@ namespace Measurements {
         /// The arguments map in order to FirstKey, SecondKey, Rank, Weight, Score and Level. None
         /// are checked, so a null key is only found later when CompareTo runs.
         /// </summary>
-        public ScoredRecordBase(System.IComparable a, System.IComparable b, int c, double d, double e, int f) {
-            this.FirstKey = a;
-            this.SecondKey = b;
-            this.Rank = c;
-            this.Weight = d;
-            this.Score = e;
-            this.Level = f;
+        public ScoredRecordBase(System.IComparable firstKey, System.IComparable secondKey, int rank, double weight, double score, int level) {
+            this.FirstKey = firstKey;
+            this.SecondKey = secondKey;
+            this.Rank = rank;
+            this.Weight = weight;
+            this.Score = score;
+            this.Level = level;
         }
         public int CompareTo(IRecord other) {
             // Records that do not share this base are ordered only by the ordinal-agnostic string
@@ -71,19 +71,19 @@ namespace Measurements {
         #endregion
 
         /// <summary>
-        /// The first six arguments go to the base. The arguments g through o fill Metric1 through
-        /// Metric9 in order, so 9 metric values follow the 6 base values for 15 in all.
+        /// The first six arguments go to the base. The arguments metric1 through metric9 fill Metric1
+        /// through Metric9 in order, so 9 metric values follow the 6 base values for 15 in all.
         /// </summary>
-        public PrimaryMetricRecord(System.IComparable a, System.IComparable b, int c, double d, double e, int f, double g, double h, double i, double j, double k, double l, double m, double n, double o) : base(a, b, c, d, e, f) {
-            this.Metric1 = g;
-            this.Metric2 = h;
-            this.Metric3 = i;
-            this.Metric4 = j;
-            this.Metric5 = k;
-            this.Metric6 = l;
-            this.Metric7 = m;
-            this.Metric8 = n;
-            this.Metric9 = o;
+        public PrimaryMetricRecord(System.IComparable firstKey, System.IComparable secondKey, int rank, double weight, double score, int level, double metric1, double metric2, double metric3, double metric4, double metric5, double metric6, double metric7, double metric8, double metric9) : base(firstKey, secondKey, rank, weight, score, level) {
+            this.Metric1 = metric1;
+            this.Metric2 = metric2;
+            this.Metric3 = metric3;
+            this.Metric4 = metric4;
+            this.Metric5 = metric5;
+            this.Metric6 = metric6;
+            this.Metric7 = metric7;
+            this.Metric8 = metric8;
+            this.Metric9 = metric9;
         }
     }
     public class SecondaryMetricRecord : ScoredRecordBase, IMetered, IRecord, System.IComparable<IRecord> {
@@ -109,20 +109,20 @@ namespace Measurements {
         #endregion
 
         /// <summary>
-        /// The first six arguments go to the base. The arguments g through o fill Coefficient1
-        /// through Coefficient9 in order. The Minimum hints are not checked here, so out-of-bound
+        /// The first six arguments go to the base. The arguments coefficient1 through coefficient9 fill
+        /// Coefficient1 through Coefficient9 in order. The Minimum hints are not checked here, so out-of-bound
         /// values are stored as given.
         /// </summary>
-        public SecondaryMetricRecord(System.IComparable a, System.IComparable b, int c, double d, double e, int f, double g, double h, double i, double j, double k, double l, double m, double n, double o) : base(a, b, c, d, e, f) {
-            this.Coefficient1 = g;
-            this.Coefficient2 = h;
-            this.Coefficient3 = i;
-            this.Coefficient4 = j;
-            this.Coefficient5 = k;
-            this.Coefficient6 = l;
-            this.Coefficient7 = m;
-            this.Coefficient8 = n;
-            this.Coefficient9 = o;
+        public SecondaryMetricRecord(System.IComparable firstKey, System.IComparable secondKey, int rank, double weight, double score, int level, double coefficient1, double coefficient2, double coefficient3, double coefficient4, double coefficient5, double coefficient6, double coefficient7, double coefficient8, double coefficient9) : base(firstKey, secondKey, rank, weight, score, level) {
+            this.Coefficient1 = coefficient1;
+            this.Coefficient2 = coefficient2;
+            this.Coefficient3 = coefficient3;
+            this.Coefficient4 = coefficient4;
+            this.Coefficient5 = coefficient5;
+            this.Coefficient6 = coefficient6;
+            this.Coefficient7 = coefficient7;
+            this.Coefficient8 = coefficient8;
+            this.Coefficient9 = coefficient9;
         }
     }
     public class LabeledMetricRecord : ScoredRecordBase, IMetered, IRecord, System.IComparable<IRecord> {
@@ -146,27 +146,27 @@ namespace Measurements {
         #endregion
 
         /// <summary>
-        /// The first six arguments go to the base. Then come Label, Note and Count, and j through v
-        /// fill Value1 through Value13, for 22 arguments in all. Label and Note are stored as
+        /// The first six arguments go to the base. Then come Label, Note and Count, and value1 through
+        /// value13 fill Value1 through Value13, for 22 arguments in all. Label and Note are stored as
         /// given, null included.
         /// </summary>
-        public LabeledMetricRecord(System.IComparable a, System.IComparable b, int c, double d, double e, int f, string g, string h, int i, double j, double k, double l, double m, double n, double o, double p, double q, double r, double s, double t, double u, double v) : base(a, b, c, d, e, f) {
-            this.Label = g;
-            this.Note = h;
-            this.Count = i;
-            this.Value1 = j;
-            this.Value2 = k;
-            this.Value3 = l;
-            this.Value4 = m;
-            this.Value5 = n;
-            this.Value6 = o;
-            this.Value7 = p;
-            this.Value8 = q;
-            this.Value9 = r;
-            this.Value10 = s;
-            this.Value11 = t;
-            this.Value12 = u;
-            this.Value13 = v;
+        public LabeledMetricRecord(System.IComparable firstKey, System.IComparable secondKey, int rank, double weight, double score, int level, string label, string note, int count, double value1, double value2, double value3, double value4, double value5, double value6, double value7, double value8, double value9, double value10, double value11, double value12, double value13) : base(firstKey, secondKey, rank, weight, score, level) {
+            this.Label = label;
+            this.Note = note;
+            this.Count = count;
+            this.Value1 = value1;
+            this.Value2 = value2;
+            this.Value3 = value3;
+            this.Value4 = value4;
+            this.Value5 = value5;
+            this.Value6 = value6;
+            this.Value7 = value7;
+            this.Value8 = value8;
+            this.Value9 = value9;
+            this.Value10 = value10;
+            this.Value11 = value11;
+            this.Value12 = value12;
+            this.Value13 = value13;
         }
     }
     public class LabeledExtendedRecord : ScoredRecordBase, IMetered, IRecord, System.IComparable<IRecord> {
@@ -193,30 +193,30 @@ namespace Measurements {
         #endregion
 
         /// <summary>
-        /// The first six arguments go to the base. Then come Title, Summary and Priority, and j
-        /// through y fill Amount1 through Amount16, for 25 arguments in all. Priority does not take
+        /// The first six arguments go to the base. Then come Title, Summary and Priority, and amount1
+        /// through amount16 fill Amount1 through Amount16, for 25 arguments in all. Priority does not take
         /// part in ordering, only the base Rank does.
         /// </summary>
-        public LabeledExtendedRecord(System.IComparable a, System.IComparable b, int c, double d, double e, int f, string g, string h, int i, double j, double k, double l, double m, double n, double o, double p, double q, double r, double s, double t, double u, double v, double w, double x, double y) : base(a, b, c, d, e, f) {
-            this.Title = g;
-            this.Summary = h;
-            this.Priority = i;
-            this.Amount1 = j;
-            this.Amount2 = k;
-            this.Amount3 = l;
-            this.Amount4 = m;
-            this.Amount5 = n;
-            this.Amount6 = o;
-            this.Amount7 = p;
-            this.Amount8 = q;
-            this.Amount9 = r;
-            this.Amount10 = s;
-            this.Amount11 = t;
-            this.Amount12 = u;
-            this.Amount13 = v;
-            this.Amount14 = w;
-            this.Amount15 = x;
-            this.Amount16 = y;
+        public LabeledExtendedRecord(System.IComparable firstKey, System.IComparable secondKey, int rank, double weight, double score, int level, string title, string summary, int priority, double amount1, double amount2, double amount3, double amount4, double amount5, double amount6, double amount7, double amount8, double amount9, double amount10, double amount11, double amount12, double amount13, double amount14, double amount15, double amount16) : base(firstKey, secondKey, rank, weight, score, level) {
+            this.Title = title;
+            this.Summary = summary;
+            this.Priority = priority;
+            this.Amount1 = amount1;
+            this.Amount2 = amount2;
+            this.Amount3 = amount3;
+            this.Amount4 = amount4;
+            this.Amount5 = amount5;
+            this.Amount6 = amount6;
+            this.Amount7 = amount7;
+            this.Amount8 = amount8;
+            this.Amount9 = amount9;
+            this.Amount10 = amount10;
+            this.Amount11 = amount11;
+            this.Amount12 = amount12;
+            this.Amount13 = amount13;
+            this.Amount14 = amount14;
+            this.Amount15 = amount15;
+            this.Amount16 = amount16;
         }
     }
     public class GradedMetricRecord : ShortRecordBase, IGradedPart, IRanked, IRecord, System.IComparable<IRecord>, IMetered {
@@ -236,16 +236,16 @@ namespace Measurements {
         #endregion
 
         /// <summary>
-        /// The four base arguments come first. The arguments e through g are the displayed grades,
-        /// and h through j are the hidden weights, set in the same order.
+        /// The four base arguments come first. The arguments grade1 through grade3 are the displayed
+        /// grades, and weight1 through weight3 are the hidden weights, set in the same order.
         /// </summary>
-        public GradedMetricRecord(System.IComparable a, System.IComparable b, int c, double d, double e, double f, double g, double h, double i, double j) : base(a, b, c, d) {
-            this.Grade1 = e;
-            this.Grade2 = f;
-            this.Grade3 = g;
-            this.Weight1 = h;
-            this.Weight2 = i;
-            this.Weight3 = j;
+        public GradedMetricRecord(System.IComparable primaryKey, System.IComparable secondaryKey, int rank, double weight, double grade1, double grade2, double grade3, double weight1, double weight2, double weight3) : base(primaryKey, secondaryKey, rank, weight) {
+            this.Grade1 = grade1;
+            this.Grade2 = grade2;
+            this.Grade3 = grade3;
+            this.Weight1 = weight1;
+            this.Weight2 = weight2;
+            this.Weight3 = weight3;
         }
     }
     public class GradedSpanRecord : ShortRecordBase, IMetered, IRecord, System.IComparable<IRecord> {
@@ -275,17 +275,17 @@ namespace Measurements {
         /// Start, End and Span are stored independently. The constructor never derives Span from
         /// Start and End, so callers must keep them consistent.
         /// </summary>
-        public GradedSpanRecord(System.IComparable a, System.IComparable b, int c, double d, double e, double f, double g, double h, double i, double j, double k, double l, double m, double n) : base(a, b, c, d) {
-            this.Start = e;
-            this.End = f;
-            this.Span = g;
-            this.Offset = h;
-            this.Step1 = i;
-            this.Step2 = j;
-            this.Step3 = k;
-            this.Step4 = l;
-            this.Step5 = m;
-            this.Step6 = n;
+        public GradedSpanRecord(System.IComparable primaryKey, System.IComparable secondaryKey, int rank, double weight, double start, double end, double span, double offset, double step1, double step2, double step3, double step4, double step5, double step6) : base(primaryKey, secondaryKey, rank, weight) {
+            this.Start = start;
+            this.End = end;
+            this.Span = span;
+            this.Offset = offset;
+            this.Step1 = step1;
+            this.Step2 = step2;
+            this.Step3 = step3;
+            this.Step4 = step4;
+            this.Step5 = step5;
+            this.Step6 = step6;
         }
     }
     public class GradedShortRecord : ShortRecordBase, IMetered, IRecord, System.IComparable<IRecord> {
@@ -310,14 +310,14 @@ namespace Measurements {
         /// The four base arguments come first, then Initial, Final and Margin1 through Margin5, set
         /// in the order given.
         /// </summary>
-        public GradedShortRecord(System.IComparable a, System.IComparable b, int c, double d, double e, double f, double g, double h, double i, double j, double k) : base(a, b, c, d) {
-            this.Initial = e;
-            this.Final = f;
-            this.Margin1 = g;
-            this.Margin2 = h;
-            this.Margin3 = i;
-            this.Margin4 = j;
-            this.Margin5 = k;
+        public GradedShortRecord(System.IComparable primaryKey, System.IComparable secondaryKey, int rank, double weight, double initial, double final, double margin1, double margin2, double margin3, double margin4, double margin5) : base(primaryKey, secondaryKey, rank, weight) {
+            this.Initial = initial;
+            this.Final = final;
+            this.Margin1 = margin1;
+            this.Margin2 = margin2;
+            this.Margin3 = margin3;
+            this.Margin4 = margin4;
+            this.Margin5 = margin5;
         }
     }
     public class ReferencedRecord : ShortRecordBase, IMetered, IRecord, System.IComparable<IRecord> {
@@ -331,10 +331,10 @@ namespace Measurements {
         /// <summary>
         /// Reference is stored as passed, null included, and has no effect on ordering.
         /// </summary>
-        public ReferencedRecord(System.IComparable a, System.IComparable b, int c, double d, string e, ReferenceTarget f, double g) : base(a, b, c, d) {
-            this.Caption = e;
-            this.Reference = f;
-            this.Magnitude = g;
+        public ReferencedRecord(System.IComparable primaryKey, System.IComparable secondaryKey, int rank, double weight, string caption, ReferenceTarget reference, double magnitude) : base(primaryKey, secondaryKey, rank, weight) {
+            this.Caption = caption;
+            this.Reference = reference;
+            this.Magnitude = magnitude;
         }
     }
 }

@@ -12,11 +12,11 @@ namespace Measurements {
         public virtual double Weight { get; }
         #endregion
 
-        public ShortRecordBase(System.IComparable a, System.IComparable b, int c, double d) {
-            this.PrimaryKey = a;
-            this.SecondaryKey = b;
-            this.Rank = c;
-            this.Weight = d;
+        public ShortRecordBase(System.IComparable primaryKey, System.IComparable secondaryKey, int rank, double weight) {
+            this.PrimaryKey = primaryKey;
+            this.SecondaryKey = secondaryKey;
+            this.Rank = rank;
+            this.Weight = weight;
         }
         /// <summary>
         /// Orders records of different types by their runtime type name, so every record of one
