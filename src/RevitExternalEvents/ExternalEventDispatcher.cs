@@ -39,7 +39,7 @@ namespace RevitExternalEvents
 
         #region Implementation of IExternalEventHandler.Execute
 
-        public void Execute(UIApplication a)
+        public void Execute(UIApplication application)
         {
             TRequest request;
             lock (_lock)
@@ -51,7 +51,7 @@ namespace RevitExternalEvents
             }
             // Runs outside the lock, so Enqueue never waits on model changes. Gets
             // default(TRequest) when the slot was already empty.
-            HandleRequest(a, request);
+            HandleRequest(application, request);
         }
         #endregion  // Implementation of IExternalEventHandler.Execute
 

@@ -12,7 +12,7 @@ namespace App.Catalog
 
         public void SetupDockablePane(DockablePaneProviderData data) {
             // --------------------------Setup for dock form---------------------
-            data.FrameworkElement = this as System.Windows.FrameworkElement;
+            data.FrameworkElement = this;
             // A fresh state object must exist before its fields can be set.
             data.InitialState = new DockablePaneState();
             data.InitialState.DockPosition = DockPosition.Bottom;
