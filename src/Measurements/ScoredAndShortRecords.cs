@@ -42,10 +42,9 @@ namespace Measurements {
             // double.CompareTo treats NaN as smaller than every number and equal to another NaN,
             // so NaN weights still give a consistent order instead of failing.
             var weight = this.Weight.CompareTo(record.Weight); if (weight != 0) return weight;
-            var score = this.Score.CompareTo(record.Score); if (score != 0) return score;
             // Level is not part of the order, so two records that differ only in Level compare as
             // equal and may swap places in an unstable sort.
-            return 0;
+            return this.Score.CompareTo(record.Score);
         }
     }
     public class PrimaryMetricRecord : ScoredRecordBase, IMetered, IRecord, System.IComparable<IRecord> {

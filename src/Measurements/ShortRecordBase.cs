@@ -31,8 +31,7 @@ namespace Measurements {
             var rank = this.Rank.CompareTo(record.Rank); if (rank != 0) return rank;
             // double.CompareTo places NaN before every number, so a NaN weight still sorts
             // consistently.
-            var weight = this.Weight.CompareTo(record.Weight); if (weight != 0) return weight;
-            return 0;
+            return this.Weight.CompareTo(record.Weight);
         }
     }
 }
