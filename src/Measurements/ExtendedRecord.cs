@@ -18,8 +18,9 @@ namespace Measurements {
 
         /// <summary>
         /// The first ten arguments pass through to RecordBase unchanged. The arguments amount1 through
-        /// amount3 fill Amount1 through Amount3, and detail1 through detail3 fill Detail1 through Detail3. The Order
-        /// attribute on the Detail properties is a hint only and does not affect CompareTo here.
+        /// amount3 fill Amount1 through Amount3, and detail1 through detail3 fill Detail1 through
+        /// Detail3. The Order attribute on the Detail properties is a hint only and does not affect
+        /// CompareTo here.
         /// </summary>
         public ExtendedRecord(System.IComparable primaryKey, System.IComparable secondaryKey, System.IComparable tertiaryKey, System.IComparable quaternaryKey, int rank, double weight, SpanKind category, double score, SpanInfo kind, ReferenceInfo status, double amount1, double amount2, double amount3, double detail1, double detail2, double detail3) : base(primaryKey, secondaryKey, tertiaryKey, quaternaryKey, rank, weight, category, score, kind, status) {
             this.Amount1 = amount1;

@@ -109,8 +109,8 @@ namespace Measurements {
 
         /// <summary>
         /// The first six arguments go to the base. The arguments coefficient1 through coefficient9 fill
-        /// Coefficient1 through Coefficient9 in order. The Minimum hints are not checked here, so out-of-bound
-        /// values are stored as given.
+        /// Coefficient1 through Coefficient9 in order. The Minimum hints are not checked here, so
+        /// out-of-bound values are stored as given.
         /// </summary>
         public SecondaryMetricRecord(System.IComparable firstKey, System.IComparable secondKey, int rank, double weight, double score, int level, double coefficient1, double coefficient2, double coefficient3, double coefficient4, double coefficient5, double coefficient6, double coefficient7, double coefficient8, double coefficient9) : base(firstKey, secondKey, rank, weight, score, level) {
             this.Coefficient1 = coefficient1;
@@ -193,8 +193,8 @@ namespace Measurements {
 
         /// <summary>
         /// The first six arguments go to the base. Then come Title, Summary and Priority, and amount1
-        /// through amount16 fill Amount1 through Amount16, for 25 arguments in all. Priority does not take
-        /// part in ordering, only the base Rank does.
+        /// through amount16 fill Amount1 through Amount16, for 25 arguments in all. Priority does not
+        /// take part in ordering, only the base Rank does.
         /// </summary>
         public LabeledExtendedRecord(System.IComparable firstKey, System.IComparable secondKey, int rank, double weight, double score, int level, string title, string summary, int priority, double amount1, double amount2, double amount3, double amount4, double amount5, double amount6, double amount7, double amount8, double amount9, double amount10, double amount11, double amount12, double amount13, double amount14, double amount15, double amount16) : base(firstKey, secondKey, rank, weight, score, level) {
             this.Title = title;
